@@ -1,0 +1,17 @@
+/* A property's display name and description, read by an editor through reflection. */
+using System;
+
+namespace BridaTia.DataObjects
+{
+    public class PropertyInfoAttribute : Attribute
+    {
+        public PropertyInfoAttribute(string name, string description)
+        {
+            Name = name;
+            Description = description;
+        }
+
+        public string Name { get; }
+        public string Description { get; }
+    }
+}
