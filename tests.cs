@@ -1,6 +1,6 @@
 #:project src/DataObjects.csproj
 #:package xunit.v3@3.2.2
-/* A stadium's capacities in memory held by a byte array. */
+/* A stadium in memory held by a byte array. */
 using BridaTia;
 using BridaTia.DataObjects;
 using Xunit;
@@ -11,8 +11,7 @@ public class StadiumTests
     public void CapacitiesLiveAtTheirOffsets()
     {
         var bytes = new byte[128];
-        var memory = new ProcessMemory(new MemoryStream(bytes));
-        var stadium = new Stadium(new FmObject(8, "Stadium", 0, memory, 1));
+        var stadium = new Stadium(new FmObject(8, "Stadium", 0, new ProcessMemory(new MemoryStream(bytes)), 1));
         stadium.StadiumCapacity = 40000;
         Assert.Equal(40000, BitConverter.ToInt32(bytes, 60));
         BitConverter.GetBytes(38000).CopyTo(bytes, 64);

@@ -1,4 +1,4 @@
-/* Base of the classes that hold an object's byte offsets. */
+/* Base of the offset classes. */
 namespace BridaTia.DataObjects
 {
     public abstract class CalculatedOffsets

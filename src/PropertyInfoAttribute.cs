@@ -1,4 +1,4 @@
-/* A property's display name and description, read by an editor through reflection. */
+/* A property's display name and description for an editor. */
 using System;
 
 namespace BridaTia.DataObjects
